@@ -4,7 +4,6 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 using Medical.Common.Data;
-using Medical.Model;
 using Medical.Resident.CommonControl;
 
 namespace Medical.Resident.ExamsQuery

@@ -10,7 +10,6 @@ using System.Text;
 using System.Windows.Forms;
 using Medical.Common.Util;
 using Medical.Common.Data;
-using Medical.Entity;
 using System.Collections;
 using Medical.Control.DictionarySelector;
 using Medical.Common;
@@ -18,7 +17,6 @@ using Medical.Resident.ResidentControl;
 using Medical.Resident.CommonControl;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using com.obvivio.his.model.emr.dto;
 using com.obvivio.emr.model.emr.ext;
 using Medical.Common.Handler;
 

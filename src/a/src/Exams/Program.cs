@@ -1,6 +1,3 @@
-using ModuleLib.Interface;
-using Medical.Common.Configuration;
-using Medical.Common.Logging;
 using Medical.Common.Util;
 using System;
 using System.Windows.Forms;

@@ -28,7 +28,7 @@ namespace Medical.Resident.ExamsQuery
                 try
                 {
                     //查询检查报告信息
-                    strsql = @"select BRXM00,BRXB00,BRNL00,ZYH000,BRCWH0,KDKS00,KDYSXM,TPBH00,JCID00,JCLB00,JCLBMC,XMMC00,TPLJ00,KDSJ00,ZXRQ00,WZBGNR,'文字报告' WZBG00,'图像' TXLL00,ZTMC00 from VW_JC_JCBGXX_DZBL where ZYH000 = '" + (yjdjh0 ?? "").Replace("'", "''") + "'order by a.kdrq00 desc,a.kdsj00 desc";
+                    strsql = @"select BRXM00,BRXB00,BRNL00,ZYH000,BRCWH0,KDKS00,KDYSXM,TPBH00,JCID00,JCLB00,JCLBMC,XMMC00,TPLJ00,KDSJ00,ZXRQ00,WZBGNR,'文字报告' WZBG00,'图像' TXLL00,ZTMC00 from VW_JC_JCBGXX_DZBL where ZYH000 = '" + (yjdjh0 ?? "").Replace("'", "''") + "'order by kdsj00 desc";
                     SQLHelper.GetConnection();
                     ds = SQLHelper.ExecuteDataSet(strsql);
                     this.dgvlist.DataSource = ds.Tables[0];
@@ -106,7 +106,7 @@ namespace Medical.Resident.ExamsQuery
             try
             {
                 //查询检查报告信息
-                strsql = @"select BRXM00,BRXB00,BRNL00,ZYH000,BRCWH0,KDKS00,KDYSXM,TPBH00,JCID00,JCLB00,JCLBMC,XMMC00,TPLJ00,KDSJ00,ZXRQ00,WZBGNR,'文字报告' WZBG00,'图像' TXLL00,ZTMC00 from VW_JC_JCBGXX_DZBL where ZYH000 = '" + patientID + "'order by a.kdrq00 desc,a.kdsj00 desc";
+                strsql = @"select BRXM00,BRXB00,BRNL00,ZYH000,BRCWH0,KDKS00,KDYSXM,TPBH00,JCID00,JCLB00,JCLBMC,XMMC00,TPLJ00,KDSJ00,ZXRQ00,WZBGNR,'文字报告' WZBG00,'图像' TXLL00,ZTMC00 from VW_JC_JCBGXX_DZBL where ZYH000 = '" + patientID + "'order by kdsj00 desc";
                 SQLHelper.GetConnection();
                 ds = SQLHelper.ExecuteDataSet(strsql);
                 this.dgvlist.DataSource = ds.Tables[0];

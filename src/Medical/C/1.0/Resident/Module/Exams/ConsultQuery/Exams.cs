@@ -5,6 +5,8 @@ using System.Windows.Forms;
 
 namespace Medical.Resident.ExamsQuery
 {
+    using Control = System.Windows.Forms.Control;
+
     /// <summary>
     /// 检查查询模块接口的实现。
     /// </summary>
