@@ -299,7 +299,21 @@ namespace DevComponents.DotNetBar
 
 namespace DevComponents.DotNetBar.Controls
 {
-    public class DataGridViewX : DataGridView { }
+    /// <summary>表格：按列名取单元格时如 .NET 一样不分大小写（Mono 区分大小写）。</summary>
+    public class DataGridViewX : DataGridView
+    {
+        public new DataGridViewCell this[string columnName, int rowIndex]
+        {
+            get
+            {
+                foreach (DataGridViewColumn column in Columns)
+                {
+                    if (string.Equals(column.Name, columnName, StringComparison.OrdinalIgnoreCase)) return base[column.Index, rowIndex];
+                }
+                return base[columnName, rowIndex];
+            }
+        }
+    }
 
     public class TextBoxX : TextBox
     {

@@ -49,11 +49,18 @@ namespace Medical.Common.Handler
         }
 
         /// <summary>
-        /// 用默认浏览器打开地址。
+        /// 用默认浏览器打开地址（Windows 以外经 xdg-open）。
         /// </summary>
         public void OpenUrl(string url)
         {
-            Process.Start(url);
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start(new ProcessStartInfo("xdg-open", url) { UseShellExecute = false });
+            }
+            else
+            {
+                Process.Start(url);
+            }
         }
 
         /// <summary>
