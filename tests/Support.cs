@@ -71,7 +71,7 @@ namespace ExamsQuery.Tests
                         texts.Add((string)text.GetValue(form));
                         form.DialogResult = form.Controls.OfType<Button>().Any(b => b.Text == "Yes") ? DialogResult.Yes : DialogResult.OK;
                     }
-                    else if (handler != null) handler(form);
+                    else if (handler != null) form.BeginInvoke(handler, form);
                     else form.Close();
                 }
             };
