@@ -279,7 +279,8 @@ namespace ExamsQuery.Tests
                 Wjz(1, 501, "张三", 10);
                 Search(query);
                 string opened = null;
-                Assert.Empty(Screen.Click(print, dialog => { opened = dialog.GetType().Name; dialog.Close(); }));
+                // 本机没有打印机时 Mono 的预览会提示 No printers are installed.
+                Assert.All(Screen.Click(print, dialog => { opened = dialog.GetType().Name; dialog.Close(); }), m => Assert.Equal("No printers are installed.", m));
                 Assert.Equal("PrintPreviewDialog", opened);
 
                 string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");

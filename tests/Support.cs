@@ -98,6 +98,7 @@ namespace ExamsQuery.Tests
         {
             foreach (string table in Tables) Exec("truncate table " + table);
             Exec("delete from BM_YGBM00 where YGBH00<>1001");
+            Exec("alter sequence SQ_ZS_WJYSPB_GNID00 restart with 1");
             SystemUtil.YS_SFXMKQYY = "N";
             SystemUtil.HospitalInfo.Id = "220001";
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
