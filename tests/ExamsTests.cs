@@ -65,7 +65,7 @@ namespace ExamsQuery.Tests
         }
 
         [Fact]
-        public void Bind_PacsVendor6_TakesTheReportPathAndTellsCdss()
+        public async Task Bind_PacsVendor6_TakesTheReportPathAndTellsCdss()
         {
             using (HttpListener listener = new HttpListener())
             {
@@ -87,9 +87,10 @@ namespace ExamsQuery.Tests
                     Assert.Equal(new[] { "", "http://ris.test/report/1" }, Screen.Column(grid, "BGADDR"));
                     Assert.Empty(Screen.ClickCell(grid, "ClJybg", 1));
                 });
-                Assert.True(told.Wait(10000));
-                Assert.Contains("type=EXAMINE", told.Result);
-                Assert.Contains("yjdjh0=", told.Result);
+                Assert.Same(told, await Task.WhenAny(told, Task.Delay(10000)));
+                string query = await told;
+                Assert.Contains("type=EXAMINE", query);
+                Assert.Contains("yjdjh0=", query);
             }
         }
 
@@ -213,6 +214,16 @@ namespace ExamsQuery.Tests
                 Assert.Equal("100001", FirstReport(form));
                 // Mono 的 Process.Start 打不开网址：交给外部浏览器的地址以错误消息返回
                 Assert.Single(Screen.ClickCell(grid, "moveImage", 1));
+
+                // 跨区域医院：地址由检查报告行拼成；心电图：用户有视图模块时用参数中的地址
+                SystemUtil.YS_SFXMKQYY = "Y";
+                Db.Exec("insert into YJ_JCBG00_DZBL(YJDJH0,ZYGHID,BRXM00,CBBGRQ,CBBGSJ) values(100001,501,'张三','20261201','10:30:00')");
+                Assert.Empty(Screen.ClickCell(grid, "ClJybg", 1));
+                SystemUtil.YS_SFXMKQYY = "N";
+                Db.Exec("update BM_JCLB00 set JCLBMC='心电图' where JCLBID=1");
+                Db.Exec("insert into XT_YHMK00 values(1001,'ZS_V_YXSJKDYBG')");
+                Db.Param("ZS_JCXDTBGDYURL", "http://ecg.test/report?zyh=_ZYH000");
+                Assert.Empty(Screen.ClickCell(grid, "ClJybg", 1));
             });
         }
 
