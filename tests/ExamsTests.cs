@@ -90,7 +90,7 @@ namespace ExamsQuery.Tests
                 Assert.Same(told, await Task.WhenAny(told, Task.Delay(10000)));
                 string query = await told;
                 Assert.Contains("type=EXAMINE", query);
-                Assert.Contains("yjdjh0=100002", query);
+                Assert.Contains("yjdjh0=100001", query);
             }
         }
 

@@ -104,7 +104,7 @@ namespace System.Data.OracleClient
     }
 
     /// <summary>把 Oracle 写法改成 MariaDB（ORACLE 模式）能执行的写法。</summary>
-    public static class OracleSql
+    internal static class OracleSql
     {
         private static readonly Regex OuterJoin = new Regex(@"(\w+)\.(\w+)\s*=\s*(\w+)\.(\w+)\s*\(\+\)", RegexOptions.IgnoreCase);
 

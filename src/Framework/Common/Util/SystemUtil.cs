@@ -1,3 +1,4 @@
+// 厂商框架 Medical.Common.Util 中本模块用到的部分。其中登录为替代实现（stand-in）：用户编号取自配置 YGBH00，不弹出密码框。
 using System;
 using System.Collections;
 using System.Configuration;
@@ -6,6 +7,7 @@ using System.Data.OracleClient;
 using System.Globalization;
 using System.IO;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
@@ -59,9 +61,6 @@ namespace Medical.Common.Util
 
         /// <summary>是否跨区域医院（参数 YS_SFXMKQYY）。</summary>
         public static string YS_SFXMKQYY { get; set; }
-
-        /// <summary>子系统代码。</summary>
-        public static string SystemCode { get; private set; }
         #endregion
 
         #region 启动、退出
@@ -72,7 +71,6 @@ namespace Medical.Common.Util
         /// <param name="systemCode">子系统代码。</param>
         public static void StartSystem(string systemCode)
         {
-            SystemCode = systemCode;
             OracleDataAccess.Open(ConfigurationManager.ConnectionStrings["Oracle"].ConnectionString);
 
             string ygbh00 = ConfigurationManager.AppSettings["YGBH00"];
@@ -202,9 +200,13 @@ namespace Medical.Common.Util
         /// </summary>
         public static string GetIPAddress()
         {
-            foreach (IPAddress address in Dns.GetHostAddresses(Dns.GetHostName()))
+            foreach (NetworkInterface ni in NetworkInterface.GetAllNetworkInterfaces())
             {
-                if (address.AddressFamily == AddressFamily.InterNetwork) return address.ToString();
+                if (ni.OperationalStatus != OperationalStatus.Up || ni.NetworkInterfaceType == NetworkInterfaceType.Loopback) continue;
+                foreach (UnicastIPAddressInformation address in ni.GetIPProperties().UnicastAddresses)
+                {
+                    if (address.Address.AddressFamily == AddressFamily.InterNetwork) return address.Address.ToString();
+                }
             }
             return IPAddress.Loopback.ToString();
         }
