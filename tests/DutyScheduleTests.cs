@@ -85,8 +85,13 @@ namespace ExamsQuery.Tests
                 Assert.Equal(new[] { "Add", "Add", "Add" }, Screen.Column(grid, "clm_State0"));
                 foreach (DataGridViewRow row in grid.Rows)
                 {
-                    row.Cells["clm_FromTime"].Value = Day.AddHours(8);
-                    row.Cells["clm_toTime"].Value = Day.AddHours(17.5);
+                    foreach (string[] time in new[] { new[] { "clm_FromTime", "8:00" }, new[] { "clm_toTime", "17:30" } })
+                    {
+                        grid.CurrentCell = row.Cells[time[0]];
+                        Assert.True(grid.BeginEdit(true));
+                        grid.EditingControl.Text = time[1];
+                        Assert.True(grid.EndEdit());
+                    }
                 }
                 Assert.Equal(new[] { "保存成功!" }, Click(form, "buttonIWJZCL"));
                 string d = Day.ToString("yyyy-MM-dd");

@@ -29,6 +29,11 @@ namespace ExamsQuery.Tests
                 Form1 form = Screen.Start();
                 string[] entries = form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Select(i => i.Text).ToArray();
                 Assert.Equal(new[] { "住院检查", "重置住院病人", "申请单号", "门诊证件查询", "其他检查报告", "检查危急值查询", "检查危急值", "危急值医生排班" }, entries);
+                foreach (string entry in entries)
+                {
+                    Assert.Empty(Screen.Menu(form, entry));
+                }
+                Assert.Equal(4, Application.OpenForms.Count);
             });
         }
 
