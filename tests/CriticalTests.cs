@@ -67,7 +67,7 @@ namespace ExamsQuery.Tests
         private static string State(string id)
         {
             DataRow row = Db.Query("select * from JY_WJZTX0 where ID0000=" + id).Rows[0];
-            return string.Join("|", row["SFZZJS"], row["ANJSR0"], row["SSKSBH"], row["ZDCLR0"], row["QRYS00"], row["FLAG00"], row["CLCS00"]);
+            return string.Join("|", row["SFZZJS"], row["ANJSR0"], row["SSKSBH"], row["ZDCLR0"], row["SJCLR0"], row["QRYS00"], row["FLAG00"], row["CLCS00"]);
         }
 
         [Fact]
@@ -176,7 +176,7 @@ namespace ExamsQuery.Tests
                     received = dialog.GetType().Name + ":" + State("1") + ":" + Db.Query("select CZNR00 from XT_CZRZ00").Rows[0][0];
                     dialog.Close();
                 }));
-                Assert.StartsWith("FrmWJZDJ:1|1001|10|||0|:处理危急接收：危急值ID：1,IP地址：", received);
+                Assert.StartsWith("FrmWJZDJ:1|1001|10||||0|:处理危急接收：危急值ID：1,IP地址：", received);
                 Assert.Equal(new[] { "未转达" }, Screen.Column(Screen.Field<DataGridViewX>(query, "dgvDetail"), "clm_State"));
 
                 Check(query, "1");
@@ -188,7 +188,7 @@ namespace ExamsQuery.Tests
                     save.PerformClick();
                 });
                 Assert.Equal(new[] { "请填写处理措施！", "保存成功！" }, messages);
-                Assert.Equal("1|1001|10|1001|1001|1|已通知主任，复查血钾", State("1"));
+                Assert.Equal("1|1001|10|1001|1001|1001|1|已通知主任，复查血钾", State("1"));
                 Assert.Equal(new[] { "已处理" }, Screen.Column(Screen.Field<DataGridViewX>(query, "dgvDetail"), "clm_State"));
             });
         }
@@ -215,7 +215,7 @@ namespace ExamsQuery.Tests
                 Db.Param("ZS_WJZSFZDCZYS", "Y");
                 Check(query, "2");
                 Assert.Equal(new[] { "病人【张三】的危急值【危急值2】已指定其它医生处理！" }, Screen.Click(receive));
-                Assert.Equal("1|||||0|", State("1"));
+                Assert.Equal("1||||||0|", State("1"));
             });
         }
 

@@ -25,6 +25,7 @@ namespace ExamsQuery.Tests
                 Db.Order(100001, 77, 501, "20001", "1", 11, "腹部彩超", "20261201");
                 Db.Order(100002, 77, 501, "20001", "1", 12, "病理检查", "20261202", "3");
                 Db.Order(100003, 78, 502, "20002", "1", 11, "腹部彩超", "20261203");
+                Db.Order(100009, 77, 501, "20001", "1", 14, "血常规", "20261204");
             });
         }
 
@@ -150,6 +151,39 @@ namespace ExamsQuery.Tests
         }
 
         [Fact]
+        public void Bind_NextPatient_SeesOnlyTheirOwnExams()
+        {
+            Ui.Run(() =>
+            {
+                Db.Param("ZS_JCBGSFSYBRID", "Y");
+                Form1 form = Patient("住院检查");
+                Assert.Equal(new[] { "100002", "100001" }, Screen.Column(Grid(form), "clmyjdjh0"));
+                Screen.Set(form, "txtZyh000", "20002");
+                Screen.Set(form, "txtBrid00", "78");
+                Screen.Set(form, "txtZyghid", "502");
+                Assert.Empty(Screen.Menu(form, "住院检查"));
+                Assert.Equal(new[] { "100003" }, Screen.Column(Grid(form), "clmyjdjh0"));
+            });
+        }
+
+        [Fact]
+        public void Bind_AfterIdCardQuery_ListsTheInpatientNotTheId()
+        {
+            Ui.Run(() =>
+            {
+                Db.Param("ZS_JCBGSFSYBRID", "Y");
+                Db.Param("ZS_JCBGSFCXXDT", "Y");
+                Form1 form = Screen.Start();
+                Screen.Menu(form, "门诊证件查询");
+                Assert.Equal(new[] { "该病人证件号为空！" }, Screen.Click(Screen.Field<Button>(Screen.Hosted<CtrlExams>(form), "buttonXQuery")));
+                Screen.Set(form, "txtZyh000", "20001");
+                Screen.Set(form, "txtBrid00", "77");
+                Assert.Empty(Screen.Menu(form, "住院检查"));
+                Assert.Equal(new[] { "100002", "100001" }, Screen.Column(Grid(form), "clmyjdjh0"));
+            });
+        }
+
+        [Fact]
         public void ResetInpatient_ListsOrdersWithAndWithoutExamCategory()
         {
             Ui.Run(() =>
@@ -269,7 +303,7 @@ namespace ExamsQuery.Tests
         {
             string bin = Path.Combine(Path.GetTempPath(), "xdg-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(bin);
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + bin + "/opened\"\n");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + bin + "/url\"; mv \"" + bin + "/url\" \"" + bin + "/opened\"\n");
             System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ExamsQuery.Tests
 {
-    /// <summary>J10 其他检查报告：经 SQLHelper（ODBC）读 PACS 库。</summary>
+    /// <summary>J10 其他检查报告：经 SQLHelper（MySqlConnector）读 PACS 库。</summary>
     public class OtherExamsTests
     {
         public OtherExamsTests()
@@ -13,7 +13,7 @@ namespace ExamsQuery.Tests
             Ui.Run(() =>
             {
                 Db.Reset();
-                Db.Exec("insert into pacs.VW_JC_JCBGXX_DZBL values('张三','男','46','20001','12','内科','李医生','TP01','J1','1','CT','胸部CT','','20261201 09:00','20261201','双肺纹理增粗','已报告')");
+                Db.Exec("insert into pacs.VW_JC_JCBGXX_DZBL values('张三','男','46','20001','12','内科','李医生','TP01','J1','1','CT','胸部CT','','20261201 09:00','20261201','双肺纹理增粗，病变ab改变。','已报告')");
                 Db.Exec("insert into pacs.VW_JC_JCBGXX_DZBL values('张三','男','46','20001','12','内科','李医生','TP02','J2','2','MR','头颅MR','','20261203 10:00','20261203','未见异常','已报告')");
                 Db.Exec("insert into pacs.VW_JC_JCBGXX_DZBL values('李四','女','30','20002','15','外科','赵医生','TP03','J3','1','CT','腹部CT','','20261202 11:00','20261202','李四的报告','已报告')");
             });
@@ -40,21 +40,24 @@ namespace ExamsQuery.Tests
                 Assert.Equal(new[] { "头颅MR", "胸部CT" }, Screen.Column(grid, "ZLXMJC"));
                 Assert.Equal("未见异常", text.Text);
                 Assert.Empty(Screen.ClickCell(grid, "ClJybg", 1));
-                Assert.Equal("双肺纹理增粗", text.Text);
+                Assert.Equal("双肺纹理增粗，病变ab改变。", text.Text);
             });
         }
 
         [Fact]
-        public void Yjdjh0Setter_AndResetInpatient_ListTheSameWay()
+        public void ApplyNoAndResetInpatientEntries_ListTheSameWay()
         {
             Ui.Run(() =>
             {
                 Form1 form;
                 OtherCtrlExams ctrl = Open(out form);
                 DataGridViewX grid = Screen.Field<DataGridViewX>(ctrl, "dgvlist");
-                Assert.Empty(Dialogs.Run(() => ctrl.Yjdjh0 = "20002"));
+                Screen.Set(form, "txtYjdjh0", "20002");
+                Assert.Empty(Screen.Menu(form, "申请单号"));
                 Assert.Equal(new[] { "TP03" }, Screen.Column(grid, "clmyjdjh0"));
-                Assert.Empty(Dialogs.Run(() => ctrl.ResetInpatient(20001)));
+                Screen.Set(form, "txtZyghid", "20001");
+                Assert.Empty(Screen.Menu(form, "重置住院病人"));
+                Assert.Same(ctrl, Screen.Hosted<OtherCtrlExams>(form));
                 Assert.Equal(new[] { "TP02", "TP01" }, Screen.Column(grid, "clmyjdjh0"));
                 Assert.Equal("未见异常", Screen.Field<TextBox>(ctrl, "txt_wzbg").Text);
             });

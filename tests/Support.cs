@@ -120,7 +120,7 @@ namespace ExamsQuery.Tests
             Exec("insert into XT_XTCS00(CSMC00,CSZ000) values('" + name + "','" + value + "')");
         }
 
-        /// <summary>检查类别、诊疗项目：1 超声（有类别），2 病理，3 无类别。</summary>
+        /// <summary>检查类别、诊疗项目：1 超声（有类别），2 病理，3 无类别；检验项目 14。</summary>
         public static void ExamCodes()
         {
             Exec("insert into BM_JCLB00 values(1,'超声','超声','http://pacs.test/bg?id=','http://pacs.test/yx?id=')");
@@ -128,6 +128,7 @@ namespace ExamsQuery.Tests
             Exec("insert into BM_ZLZD00 values(11,'腹部彩超',1,'3')");
             Exec("insert into BM_ZLZD00 values(12,'病理检查',2,'3')");
             Exec("insert into BM_ZLZD00 values(13,'床旁检查',null,'3')");
+            Exec("insert into BM_ZLZD00 values(14,'血常规',null,'2')");
         }
 
         /// <summary>医技申请单。</summary>

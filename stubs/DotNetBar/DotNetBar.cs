@@ -326,10 +326,22 @@ namespace DevComponents.DotNetBar.Controls
         public eWatermarkBehavior WatermarkBehavior { get; set; }
     }
 
+    /// <summary>下拉框：自绘（DrawMode 非 Normal）时自己画出各项的文字。</summary>
     public class ComboBoxEx : ComboBox
     {
         public eDotNetBarStyle Style { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            }
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
     }
 
     /// <summary>按钮列：点击按钮引发表格的 CellContentClick。</summary>
@@ -439,7 +451,7 @@ namespace DevComponents.Editors.DateTimeAdv
             {
                 format = value;
                 base.Format = value == eDateTimePickerFormat.Time ? DateTimePickerFormat.Time
-                    : value == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
+                    : value == eDateTimePickerFormat.Custom && !string.IsNullOrEmpty(CustomFormat) ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
                 ShowUpDown = value == eDateTimePickerFormat.Time;
             }
         }

@@ -1,7 +1,7 @@
 using System.Configuration;
 using System.Data;
-using System.Data.Odbc;
 using System.Data.OracleClient;
+using MySqlConnector;
 
 namespace Medical.Common.Data
 {
@@ -61,18 +61,18 @@ namespace Medical.Common.Data
     }
 
     /// <summary>
-    /// 第二数据库（PACS）访问，经 ODBC，连接串为配置中的 PACS。
+    /// 第二数据库（PACS）访问，经 MySqlConnector，连接串为配置中的 PACS。
     /// </summary>
     public static class SQLHelper
     {
-        private static OdbcConnection connection;
+        private static MySqlConnection connection;
 
         /// <summary>取得（必要时打开）PACS 库连接。</summary>
-        public static OdbcConnection GetConnection()
+        public static MySqlConnection GetConnection()
         {
             if (connection == null)
             {
-                connection = new OdbcConnection(ConfigurationManager.ConnectionStrings["PACS"].ConnectionString);
+                connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["PACS"].ConnectionString);
             }
             if (connection.State != ConnectionState.Open)
             {
@@ -84,7 +84,7 @@ namespace Medical.Common.Data
         public static DataSet ExecuteDataSet(string sql)
         {
             DataSet ds = new DataSet();
-            new OdbcDataAdapter(sql, GetConnection()).Fill(ds);
+            new MySqlDataAdapter(sql, GetConnection()).Fill(ds);
             return ds;
         }
     }

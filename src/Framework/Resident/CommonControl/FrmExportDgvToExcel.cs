@@ -26,9 +26,9 @@ namespace Medical.Resident.CommonControl
             ClientSize = new System.Drawing.Size(460, 90);
             StartPosition = FormStartPosition.CenterParent;
             txtFile.Text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), title + ".csv");
-            Button btnBrowse = new Button { Text = "浏览...", Left = 370, Top = 13, Width = 75 };
-            Button btnExport = new Button { Text = "导出", Left = 280, Top = 50, Width = 75, Name = "btnExport" };
-            Button btnCancel = new Button { Text = "取消", Left = 370, Top = 50, Width = 75, DialogResult = DialogResult.Cancel };
+            Button btnBrowse = new Button { Text = "浏览...", Left = 370, Top = 13, Width = 75, Height = 28 };
+            Button btnExport = new Button { Text = "导出", Left = 280, Top = 50, Width = 75, Height = 28, Name = "btnExport" };
+            Button btnCancel = new Button { Text = "取消", Left = 370, Top = 50, Width = 75, Height = 28, DialogResult = DialogResult.Cancel };
             btnBrowse.Click += btnBrowse_Click;
             btnExport.Click += btnExport_Click;
             Controls.AddRange(new System.Windows.Forms.Control[] { new Label { Text = "文件：", Left = 10, Top = 18, Width = 50 }, txtFile, btnBrowse, btnExport, btnCancel });

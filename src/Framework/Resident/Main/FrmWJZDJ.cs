@@ -45,8 +45,8 @@ namespace Medical.Resident.Main
             {
                 dgvList.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = columns[i, 0], Name = columns[i, 0], HeaderText = columns[i, 1] });
             }
-            Button btnSave = new Button { Name = "btnSave", Text = "保存", Left = 400, Top = 300, Width = 75 };
-            Button btnClose = new Button { Text = "关闭", Left = 485, Top = 300, Width = 75, DialogResult = DialogResult.Cancel };
+            Button btnSave = new Button { Name = "btnSave", Text = "保存", Left = 400, Top = 300, Width = 75, Height = 28 };
+            Button btnClose = new Button { Text = "关闭", Left = 485, Top = 300, Width = 75, Height = 28, DialogResult = DialogResult.Cancel };
             btnSave.Click += btnSave_Click;
             Controls.AddRange(new System.Windows.Forms.Control[] { dgvList,
                 new Label { Text = "处理措施：", Left = 10, Top = 193, Width = 70 }, txtCLCS00,
@@ -68,7 +68,7 @@ namespace Medical.Resident.Main
                 MessageBox.Show("请填写处理措施！", "危急值处理登记");
                 return;
             }
-            string sql = "update JY_WJZTX0 set ZDCLR0=nvl(ZDCLR0,:YGBH00),CLCS00=:CLCS00,BZ0000=:BZ0000,CLRQ00=:CLRQ00,CLSJ00=:CLSJ00,FLAG00='1'";
+            string sql = "update JY_WJZTX0 set ZDCLR0=nvl(ZDCLR0,:YGBH00),SJCLR0=:YGBH00,CLCS00=:CLCS00,BZ0000=:BZ0000,CLRQ00=:CLRQ00,CLSJ00=:CLSJ00,FLAG00='1'";
             if (sfjs)
             {
                 sql += ",QRYS00=:YGBH00,QRRQ00=:QRRQ00,QRSJ00=:QRSJ00";

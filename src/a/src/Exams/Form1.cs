@@ -21,6 +21,8 @@ namespace Medical.Resident.ExamsQuery
         private readonly TextBox txtYjdjh0 = new TextBox { Name = "txtYjdjh0", Width = 90 };
         private readonly Panel panelHost = new Panel { Name = "panelHost", Dock = DockStyle.Fill };
         private Control hosted;
+        /// <summary>所显示的检查查询控件所属的病人（住院号,BRID00,住院ID）；其他控件为 null。</summary>
+        private string hostedPatient;
 
         public Form1()
         {
@@ -30,7 +32,7 @@ namespace Medical.Resident.ExamsQuery
             inputs.Controls.AddRange(new Control[] {
                 Caption("住院号"), txtZyh000, Caption("BRID00"), txtBrid00, Caption("住院ID"), txtZyghid,
                 Caption("证件号"), txtZjcode, Caption("申请单号"), txtYjdjh0 });
-            ToolStrip menu = new ToolStrip { Dock = DockStyle.Top };
+            ToolStrip menu = new ToolStrip { Dock = DockStyle.Top, ShowItemToolTips = false };
             menu.Items.Add("住院检查", null, btnExams_Click);
             menu.Items.Add("重置住院病人", null, btnResetInpatient_Click);
             menu.Items.Add("申请单号", null, btnYjdjh0_Click);
@@ -66,16 +68,21 @@ namespace Medical.Resident.ExamsQuery
             control.Dock = DockStyle.Fill;
             panelHost.Controls.Add(control);
             hosted = control;
+            hostedPatient = null;
         }
 
         /// <summary>
-        /// 已显示的检查查询控件，没有则新建。
+        /// 已显示的本病人的检查查询控件；换了病人或显示的是其他控件（含证件查询）则新建。
         /// </summary>
         private Control CtrlExams()
         {
-            Control control = exams.Is_CtrlExams(hosted) ? exams.GetForm_CtrlExams(hosted) : exams.GetForm_CtrlExams(ToInt(txtZyghid));
-            Host(control);
-            return control;
+            string patient = txtZyh000.Text.Trim() + "," + ToInt(txtBrid00) + "," + ToInt(txtZyghid);
+            if (patient != hostedPatient)
+            {
+                Host(exams.GetForm_CtrlExams(ToInt(txtZyghid)));
+                hostedPatient = patient;
+            }
+            return hosted;
         }
 
         private void btnExams_Click(object sender, EventArgs e)
@@ -85,12 +92,14 @@ namespace Medical.Resident.ExamsQuery
 
         private void btnResetInpatient_Click(object sender, EventArgs e)
         {
-            exams.Invoke_CtrlExams_ResetInpatient(CtrlExams(), ToInt(txtZyghid));
+            if (exams.Is_OtherCtrlExams(hosted)) exams.GetForm_OtherCtrlExams(hosted).ResetInpatient(ToInt(txtZyghid));
+            else exams.Invoke_CtrlExams_ResetInpatient(CtrlExams(), ToInt(txtZyghid));
         }
 
         private void btnYjdjh0_Click(object sender, EventArgs e)
         {
-            exams.Set_CtrlExams_Yjdjh0(CtrlExams(), txtYjdjh0.Text.Trim());
+            if (exams.Is_OtherCtrlExams(hosted)) ((OtherCtrlExams)hosted).Yjdjh0 = txtYjdjh0.Text.Trim();
+            else exams.Set_CtrlExams_Yjdjh0(CtrlExams(), txtYjdjh0.Text.Trim());
         }
 
         private void btnZjcode_Click(object sender, EventArgs e)
