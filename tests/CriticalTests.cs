@@ -77,7 +77,7 @@ namespace ExamsQuery.Tests
             {
                 Db.Order(100001, 77, 501, "20001", "1", 11, "腹部彩超", Today);
                 Db.Order(100002, 78, 502, "20002", "1", 11, "胸部CT", Today);
-                Db.Exec("update YJ_YW0000 set KDKSBH=20 where YJDJH0=100002");
+                Db.Exec("update YJ_YW0000 set KDKSBH=20,TXM000='T100002' where YJDJH0=100002");
                 string date = DateTime.Now.ToString("yyyy-MM-dd");
                 Db.Exec("insert into spacs.EXAMS values('E1','100001','张三','" + date + "','已审核')");
                 Db.Exec("insert into spacs.EXAMS values('E2','100002','李四','" + date + "','已审核')");
@@ -104,6 +104,7 @@ namespace ExamsQuery.Tests
                 dept.SelectedIndex = 2;
                 Screen.Click(query);
                 Assert.Equal(new[] { "100002" }, Screen.Column(grid, "YJDJH0"));
+                Assert.Equal(new[] { "T100002" }, Screen.Column(grid, "TXM000"));
                 dept.SelectedIndex = 0;
                 Screen.Field<DateTimeInput>(form, "dttReportFrom").Value = DateTime.Now.AddDays(-9);
                 Screen.Field<DateTimeInput>(form, "dttReportTo").Value = DateTime.Now.AddDays(-8);

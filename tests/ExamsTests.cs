@@ -163,6 +163,8 @@ namespace ExamsQuery.Tests
                 Screen.Set(form, "txtZyghid", "502");
                 Assert.Empty(Screen.Menu(form, "住院检查"));
                 Assert.Equal(new[] { "100003" }, Screen.Column(Grid(form), "clmyjdjh0"));
+                new Exams().Invoke_CtrlExams_Bind(Screen.Hosted<CtrlExams>(form), "20001", 77);
+                Assert.Equal(new[] { "100002", "100001" }, Screen.Column(Grid(form), "clmyjdjh0"));
             });
         }
 
@@ -286,11 +288,11 @@ namespace ExamsQuery.Tests
         {
             Ui.Run(() =>
             {
-                string exe = Path.Combine(Application.StartupPath, "JCPrint", "print.exe");
+                string exe = Path.Combine(Application.StartupPath, "JC Print", "print.exe");
                 Directory.CreateDirectory(Path.GetDirectoryName(exe));
                 File.WriteAllText(exe, "");
                 Db.Param("ZS_SFXSBGDYAN", "Y");
-                Db.Param("ZS_JCCSBGDYURL", "/JCPrint/print.exe :userid,");
+                Db.Param("ZS_JCCSBGDYURL", "/JC Print/print.exe :userid,");
                 Db.Param("ZS_DYTSDYCSLBWH", "1,2");
                 Form1 form = Patient("住院检查");
                 Screen.Click(Screen.Field<Button>(Screen.Hosted<CtrlExams>(form), "btnPrint"));

@@ -929,7 +929,7 @@ namespace Medical.Resident.ObservationQuery
         {
             try
             {
-                string sqlcmd = "select b.zyghid ,b.yjdjh0 ,a.crisis_set_date BJRQ00,a.crisis_set_time BJSJ00,a.Crisis_Memo zy0000,b.zyhghh,b.zlxmjc,b.kdysxm,(select bmmc00 from bm_bmbm00 where bmbh00=b.kdksbh) kdksmc,b.kdrq00,b.kdsj00,c.xm0000";
+                string sqlcmd = "select b.zyghid ,b.yjdjh0 ,a.crisis_set_date BJRQ00,a.crisis_set_time BJSJ00,a.Crisis_Memo zy0000,b.zyhghh,b.zlxmjc,b.txm000,b.kdysxm,(select bmmc00 from bm_bmbm00 where bmbh00=b.kdksbh) kdksmc,b.kdrq00,b.kdsj00,c.xm0000";
                 sqlcmd += " From spacs.exam_crisis a,spacs.exams d, YJ_YW0000 b ,zy_brxxb0 c where a.exam_no=d.exam_no and  d.apply_no=to_char( b.yjdjh0)";
                 sqlcmd += " and b.zyghid = c.zyid00 and b.mzzybz='1' ";
                 if (txtXm.Text.Trim() != "") sqlcmd += " and c.XM0000 like '%" + txtXm.Text.Trim().Replace("'", "''") + "%'"; 

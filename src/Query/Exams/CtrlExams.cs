@@ -181,6 +181,7 @@ namespace Medical.Resident.ExamsQuery
         {
             try
             {
+                if (brid00 != commonbrid00) commonbrid00Str = string.Empty;
                 commonzyh00 = zyh000;
                 commonbrid00 = brid00;
                 DataTable dtHeXin = new DataTable();
@@ -742,7 +743,7 @@ namespace Medical.Resident.ExamsQuery
                         var uri = Application.StartupPath + filePath + yjdjh000;
                         //调用检查系统exe程序的后，所传入的参数
                         string exepath = uri.Substring(0, uri.LastIndexOf("exe") + 3);
-                        string args = uri.Substring(uri.IndexOf(" ") + 1);
+                        string args = uri.Substring(uri.IndexOf(" ", exepath.Length) + 1);
 
                         LogHelper.Info("传入的参数=" + args + "&调用文件目录=" + exepath);
                         ProcessStartInfo p = new ProcessStartInfo(exepath, args);

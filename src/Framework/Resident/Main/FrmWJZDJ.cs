@@ -69,19 +69,20 @@ namespace Medical.Resident.Main
                 return;
             }
             string sql = "update JY_WJZTX0 set ZDCLR0=nvl(ZDCLR0,:YGBH00),SJCLR0=:YGBH00,CLCS00=:CLCS00,BZ0000=:BZ0000,CLRQ00=:CLRQ00,CLSJ00=:CLSJ00,FLAG00='1'";
-            if (sfjs)
-            {
-                sql += ",QRYS00=:YGBH00,QRRQ00=:QRRQ00,QRSJ00=:QRSJ00";
-            }
-            sql += " where ID0000 in (" + string.Join(",", ids) + ")";
-            OracleDataAccess.ExecuteNoneQuery(sql, new OracleParameter[] {
+            List<OracleParameter> parms = new List<OracleParameter> {
                 new OracleParameter(":YGBH00", SystemUtil.LoginUser.UserId),
                 new OracleParameter(":CLCS00", txtCLCS00.Text.Trim()),
                 new OracleParameter(":BZ0000", txtBZ0000.Text.Trim()),
                 new OracleParameter(":CLRQ00", dtpCLSJ.Value.ToString("yyyyMMdd")),
-                new OracleParameter(":CLSJ00", dtpCLSJ.Value.ToString("HH:mm:ss")),
-                new OracleParameter(":QRRQ00", SystemUtil.BeginDate),
-                new OracleParameter(":QRSJ00", SystemUtil.BeginTime) });
+                new OracleParameter(":CLSJ00", dtpCLSJ.Value.ToString("HH:mm:ss")) };
+            if (sfjs)
+            {
+                sql += ",QRYS00=:YGBH00,QRRQ00=:QRRQ00,QRSJ00=:QRSJ00";
+                parms.Add(new OracleParameter(":QRRQ00", SystemUtil.BeginDate));
+                parms.Add(new OracleParameter(":QRSJ00", SystemUtil.BeginTime));
+            }
+            sql += " where ID0000 in (" + string.Join(",", ids) + ")";
+            OracleDataAccess.ExecuteNoneQuery(sql, parms.ToArray());
             MessageBox.Show("保存成功！", "危急值处理登记");
             DialogResult = DialogResult.OK;
         }
