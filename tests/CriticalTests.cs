@@ -15,7 +15,7 @@ using Xunit;
 
 namespace ExamsQuery.Tests
 {
-    /// <summary>J11–J14 危急值。</summary>
+    /// <summary>危急值：查询、接收、处理、处理意见。</summary>
     public class CriticalTests
     {
         private static readonly string Today = DateTime.Now.ToString("yyyyMMdd");

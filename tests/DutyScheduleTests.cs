@@ -14,7 +14,7 @@ using Xunit;
 
 namespace ExamsQuery.Tests
 {
-    /// <summary>J15 危急值医生排班。</summary>
+    /// <summary>危急值医生排班。</summary>
     public class DutyScheduleTests
     {
         private static readonly DateTime Day = DateTime.Today.AddDays(10);

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace ExamsQuery.Tests
 {
-    /// <summary>J2–J9 检查查询控件，经 Form1 与 Exams。</summary>
+    /// <summary>检查查询控件，经 Form1 与 Exams。</summary>
     public class ExamsTests
     {
         public ExamsTests()

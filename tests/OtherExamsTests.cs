@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ExamsQuery.Tests
 {
-    /// <summary>J10 其他检查报告：经 SQLHelper（MySqlConnector）读 PACS 库。</summary>
+    /// <summary>其他检查报告：经 SQLHelper（MySqlConnector）读 PACS 库。</summary>
     public class OtherExamsTests
     {
         public OtherExamsTests()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ExamsQuery.Tests
 {
-    /// <summary>J1 启动；ExamHandler 取检查报告。</summary>
+    /// <summary>启动；ExamHandler 取检查报告。</summary>
     public class StartTests
     {
         public StartTests()
