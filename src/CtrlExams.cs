@@ -750,7 +750,7 @@ namespace Medical.Resident.ExamsQuery
                         p.WorkingDirectory = exepath;
                         if (System.IO.File.Exists(p.WorkingDirectory))
                         {
-                            Process pro = Process.Start(p);
+                            Process.Start(p);
                         }
                     }
                     else
@@ -768,7 +768,7 @@ namespace Medical.Resident.ExamsQuery
                         p.WorkingDirectory = Application.StartupPath + "//PATHZZDY//pathhisdyz1.exe ";
                         if (System.IO.File.Exists(p.WorkingDirectory))
                         {
-                            Process pro = Process.Start(p);
+                            Process.Start(p);
                             return;
                         }
                     }
@@ -798,9 +798,7 @@ namespace Medical.Resident.ExamsQuery
         private void btnXMSM_Click(object sender, EventArgs e)
         {
             DoctorHandler doctorHandler = new DoctorHandler();
-            string url = string.Empty;
-            url = doctorHandler.GetXMSMUrl("EXAMINE");
-            string brid00 = string.Empty;
+            string url = doctorHandler.GetXMSMUrl("EXAMINE");
             string zlxmid = string.Empty;
             if (this.dgvlist.CurrentRow != null
                 && this.dgvlist.CurrentRow.Cells["clmyjdjh0"].Value != null

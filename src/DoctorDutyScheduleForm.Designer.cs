@@ -300,7 +300,7 @@ namespace Medical.Resident.ExamsQuery
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvDetail.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgvDetail.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvDetail.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
+            this.dgvDetail.GridColor = System.Drawing.Color.FromArgb(208, 215, 229);
             this.dgvDetail.Location = new System.Drawing.Point(0, 65);
             this.dgvDetail.MultiSelect = false;
             this.dgvDetail.Name = "dgvDetail";

@@ -32,9 +32,7 @@ namespace Medical.Resident.ExamsQuery
         /// <returns>病人检查报告查询。</returns>
         public ResidentControl.ResidentControl GetForm_OtherCtrlExams(Control control)
         {
-            OtherCtrlExams control1 = control as OtherCtrlExams;
-            if (control1 != null) return control1;
-            else return null;
+            return control as OtherCtrlExams;
         }
         #endregion
 
@@ -159,8 +157,7 @@ namespace Medical.Resident.ExamsQuery
         /// <param name="inHospitalId">住院号</param>
         public void Invoke_CtrlExams_ResetInpatient(Control ctrl, int inHospitalId)
         {
-            CtrlExams ctrlexams = (CtrlExams)ctrl;
-            ctrlexams.ResetInpatient(inHospitalId);
+            ((CtrlExams)ctrl).ResetInpatient(inHospitalId);
         }
         #endregion
 

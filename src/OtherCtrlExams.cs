@@ -256,7 +256,6 @@ namespace Medical.Resident.ExamsQuery
                 response = (FtpWebResponse)reqFTP.GetResponse();
 
                 ftpStream = response.GetResponseStream();
-                long cl = response.ContentLength;
                 int bufferSize = 2048;
                 int readCount;
                 byte[] buffer = new byte[bufferSize];
@@ -399,7 +398,7 @@ namespace Medical.Resident.ExamsQuery
             dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.dgvlist.DefaultCellStyle = dataGridViewCellStyle7;
             this.dgvlist.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvlist.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
+            this.dgvlist.GridColor = System.Drawing.Color.FromArgb(208, 215, 229);
             this.dgvlist.Location = new System.Drawing.Point(0, 0);
             this.dgvlist.Name = "dgvlist";
             this.dgvlist.ReadOnly = true;

@@ -1010,13 +1010,13 @@ namespace Medical.Resident.ObservationQuery
             tabControlPanel.Padding = new System.Windows.Forms.Padding(1);
             tabControlPanel.Size = new System.Drawing.Size(639, 105);
             tabControlPanel.Style.Alignment = System.Drawing.StringAlignment.Near;
-            tabControlPanel.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(253)))), ((int)(((byte)(253)))), ((int)(((byte)(254)))));
+            tabControlPanel.Style.BackColor1.Color = System.Drawing.Color.FromArgb(253, 253, 254);
             tabControlPanel.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
-            tabControlPanel.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(188)))), ((int)(((byte)(227)))));
+            tabControlPanel.Style.BackColor2.Color = System.Drawing.Color.FromArgb(157, 188, 227);
             tabControlPanel.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
             tabControlPanel.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
             tabControlPanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            tabControlPanel.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(165)))), ((int)(((byte)(199)))));
+            tabControlPanel.Style.BorderColor.Color = System.Drawing.Color.FromArgb(146, 165, 199);
             tabControlPanel.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
             tabControlPanel.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
             tabControlPanel.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)

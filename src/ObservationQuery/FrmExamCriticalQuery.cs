@@ -906,7 +906,7 @@ namespace Medical.Resident.ObservationQuery
             }
             catch (Exception err)
             {
-                CustomerMessageBox.Show(err.Message.ToString(), "危急值信息绑定",err,"");
+                CustomerMessageBox.Show(err.Message, "危急值信息绑定",err,"");
             }
         }
         #endregion
