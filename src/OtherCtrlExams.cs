@@ -150,7 +150,7 @@ namespace Medical.Resident.ExamsQuery
             }
         }
 
-        private void CtrlExams_Load(object sender, EventArgs e)
+        private void OtherCtrlExams_Load(object sender, EventArgs e)
         {
             OtherTool.SetIme(this);
         }
@@ -583,7 +583,7 @@ namespace Medical.Resident.ExamsQuery
             this.Controls.Add(this.splitContainer1);
             this.Name = "OtherCtrlExams";
             this.Size = new System.Drawing.Size(685, 329);
-            this.Load += new System.EventHandler(this.CtrlExams_Load);
+            this.Load += new System.EventHandler(this.OtherCtrlExams_Load);
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel2.ResumeLayout(false);
             this.splitContainer1.Panel2.PerformLayout();

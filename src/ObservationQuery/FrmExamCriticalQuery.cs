@@ -957,9 +957,9 @@ namespace Medical.Resident.ObservationQuery
               this.dgvDetail.EndEdit();
               if (this.dgvDetail.Rows.Count > 0)
               {
-                  List<string> lstStat = new List<string>();
+                  List<string> lstZyghid = new List<string>();
                   List<string> lstYDXH = new List<string>();
-                  List<string> lstWJZID= new List<string>();                  
+                  List<string> lstState= new List<string>();                  
                   foreach (DataGridViewRow drowDetail in this.dgvDetail.Rows)
                   {
                       
@@ -967,11 +967,11 @@ namespace Medical.Resident.ObservationQuery
                       {
 
                          
-                          if (!lstStat.Contains(Convert.ToString(drowDetail.Cells["ZYGHID"].Value)))
+                          if (!lstZyghid.Contains(Convert.ToString(drowDetail.Cells["ZYGHID"].Value)))
                           {
                               if (Convert.ToString(drowDetail.Cells["clm_State"].Value).Trim() != "已处理")
                               {
-                                  lstStat.Add(Convert.ToString(drowDetail.Cells["ZYGHID"].Value));
+                                  lstZyghid.Add(Convert.ToString(drowDetail.Cells["ZYGHID"].Value));
                               }
                           }
                           if (!lstYDXH.Contains(Convert.ToString(drowDetail.Cells["ID0000"].Value)))
@@ -1009,17 +1009,17 @@ namespace Medical.Resident.ObservationQuery
                           {
                               strState = "未接收";
                           }
-                          if (!lstWJZID.Contains(strState))
+                          if (!lstState.Contains(strState))
                           {
                               if (strState != "已处理")
                               {
-                                  lstWJZID.Add(strState);
+                                  lstState.Add(strState);
                               }
                           }
                       }
                       
                   }
-                  if (lstStat.Count > 0)
+                  if (lstZyghid.Count > 0)
                   {
                       string strYDXH = string.Empty;
                       foreach (string item in lstYDXH)
@@ -1042,14 +1042,14 @@ namespace Medical.Resident.ObservationQuery
 
                       dh.InsertCZRZ(1, 0, strRizhi, "危急值操作", "JY_WJZTX0");
 
-                      foreach (string item in lstStat)
+                      foreach (string item in lstZyghid)
                       {
                           strZyghid += item + ",";
                       }
                       strZyghid = strZyghid.Substring(0, strZyghid.Length - 1);
 
 
-                      FrmWJZDJ fWJZDJ = new FrmWJZDJ(strZyghid,true,lstYDXH, lstWJZID);
+                      FrmWJZDJ fWJZDJ = new FrmWJZDJ(strZyghid,true,lstYDXH, lstState);
                       fWJZDJ.ShowDialog();
 
                       BindDgvDetail();
@@ -1082,7 +1082,7 @@ namespace Medical.Resident.ObservationQuery
               this.dgvDetail.EndEdit();
               if (this.dgvDetail.Rows.Count > 0)
               {
-                  List<string> lstStat = new List<string>();
+                  List<string> lstZyghid = new List<string>();
                   List<string> lstYDXH = new List<string>();
                   foreach (DataGridViewRow drowDetail in this.dgvDetail.Rows)
                   {
@@ -1091,9 +1091,9 @@ namespace Medical.Resident.ObservationQuery
                       {
                           if (Convert.ToString(drowDetail.Cells["clm_State"].Value).Trim() == "已处理")
                           {
-                              if (!lstStat.Contains(Convert.ToString(drowDetail.Cells["ZYGHID"].Value)))
+                              if (!lstZyghid.Contains(Convert.ToString(drowDetail.Cells["ZYGHID"].Value)))
                               {
-                                  lstStat.Add(Convert.ToString(drowDetail.Cells["ZYGHID"].Value));
+                                  lstZyghid.Add(Convert.ToString(drowDetail.Cells["ZYGHID"].Value));
                               }
                               if (!lstYDXH.Contains(Convert.ToString(drowDetail.Cells["ID0000"].Value)))
                               {
@@ -1115,12 +1115,12 @@ namespace Medical.Resident.ObservationQuery
                       }
 
                   }
-                  if (lstStat.Count > 0)
+                  if (lstZyghid.Count > 0)
                   {
                  
                      
                       string strZyghid = string.Empty;
-                      foreach (string item in lstStat)
+                      foreach (string item in lstZyghid)
                       {
                           strZyghid += item + ",";
                       }
