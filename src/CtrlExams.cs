@@ -598,26 +598,26 @@ namespace Medical.Resident.ExamsQuery
                             if (lst != null && lst.Count > 0)
                             {
                                 yj_jcbg00_dzblExtDTO = lst[0] as Yj_jcbg00_dzblExtDTO;
-                                KJ_BGADDR += "?brxm00=" + yj_jcbg00_dzblExtDTO.Brxm00;
-                                KJ_BGADDR += "&jch000=" + yj_jcbg00_dzblExtDTO.Jch000;
-                                KJ_BGADDR += "&xb0000=" + yj_jcbg00_dzblExtDTO.Xb0000;
-                                KJ_BGADDR += "&nl0000=" + yj_jcbg00_dzblExtDTO.Nl0000;
-                                KJ_BGADDR += "&brid00=" + yj_jcbg00_dzblExtDTO.Brid00;
-                                KJ_BGADDR += "&sqksmc=" + yj_jcbg00_dzblExtDTO.Sqksmc;
-                                KJ_BGADDR += "&bah000=" + yj_jcbg00_dzblExtDTO.Bah000;
-                                KJ_BGADDR += "&ch0000=" + yj_jcbg00_dzblExtDTO.Ch0000;
-                                KJ_BGADDR += "&jcsbmc=" + yj_jcbg00_dzblExtDTO.Jcsbmc;
-                                KJ_BGADDR += "&jcxmmc=" + yj_jcbg00_dzblExtDTO.Jcxmmc;
-                                KJ_BGADDR += "&jcjsmc=" + yj_jcbg00_dzblExtDTO.Jcfsmc;
-                                KJ_BGADDR += "&jcsjnr=" + yj_jcbg00_dzblExtDTO.Jcsjnr;
-                                KJ_BGADDR += "&jczd00=" + yj_jcbg00_dzblExtDTO.Jczd00;
-                                KJ_BGADDR += "&cbbgys=" + yj_jcbg00_dzblExtDTO.Cbbgys;
-                                KJ_BGADDR += "&shbgys=" + yj_jcbg00_dzblExtDTO.Shbgys;
+                                KJ_BGADDR += "?brxm00=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Brxm00);
+                                KJ_BGADDR += "&jch000=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Jch000);
+                                KJ_BGADDR += "&xb0000=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Xb0000);
+                                KJ_BGADDR += "&nl0000=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Nl0000);
+                                KJ_BGADDR += "&brid00=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Brid00);
+                                KJ_BGADDR += "&sqksmc=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Sqksmc);
+                                KJ_BGADDR += "&bah000=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Bah000);
+                                KJ_BGADDR += "&ch0000=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Ch0000);
+                                KJ_BGADDR += "&jcsbmc=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Jcsbmc);
+                                KJ_BGADDR += "&jcxmmc=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Jcxmmc);
+                                KJ_BGADDR += "&jcjsmc=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Jcfsmc);
+                                KJ_BGADDR += "&jcsjnr=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Jcsjnr);
+                                KJ_BGADDR += "&jczd00=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Jczd00);
+                                KJ_BGADDR += "&cbbgys=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Cbbgys);
+                                KJ_BGADDR += "&shbgys=" + EscapeUrlValue(yj_jcbg00_dzblExtDTO.Shbgys);
                                 if (yj_jcbg00_dzblExtDTO.Cbbgrq != null)
                                 {
                                     KJ_BGADDR += "&bgsj00=" + yj_jcbg00_dzblExtDTO.Cbbgrq.Substring(0, 4) + "-" + yj_jcbg00_dzblExtDTO.Cbbgrq.Substring(4, 2) + "-" + yj_jcbg00_dzblExtDTO.Cbbgrq.Substring(6) + " " + yj_jcbg00_dzblExtDTO.Cbbgsj;
                                 }
-                                KJ_BGADDR += "&yymc00=" + SystemUtil.HospitalInfo.FullName;
+                                KJ_BGADDR += "&yymc00=" + EscapeUrlValue(SystemUtil.HospitalInfo.FullName);
                             }
 
                             webBrowser1.Navigate(KJ_BGADDR, false);
@@ -671,6 +671,14 @@ namespace Medical.Resident.ExamsQuery
 
         }
 
+        /// <summary>
+        /// 转义地址参数值中会截断或改变参数的字符
+        /// </summary>
+        private static string EscapeUrlValue(string value)
+        {
+            return value == null ? null : value.Replace("%", "%25").Replace("&", "%26").Replace("#", "%23").Replace("?", "%3F").Replace("+", "%2B");
+        }
+
         [DllImport("ReportPrintDll.dll")]
         private static extern bool PrintForUser(int nType, String pNumber, String pUserName, String pUserCode, [MarshalAs(UnmanagedType.LPStr)] StringBuilder pResultDesc);
 
@@ -686,6 +694,12 @@ namespace Medical.Resident.ExamsQuery
                     var dycsjclb = SystemUtil.GetSystemParameter("ZS_DYTSDYCSLBWH", "10");
                     //检查类别集合，以“，”分割
                     string[] sgList = dycsjclb.Split(',');
+                    //检查信息列表未选中行
+                    if (this.dgvlist.CurrentRow == null)
+                    {
+                        MessageBox.Show("您还未选择需要打印的检查项目。", "检查信息");
+                        return;
+                    }
                     //当前选中项的检查类别
                     var dycsjclbid = this.dgvlist["JCLBID", this.dgvlist.CurrentRow.Index].Value.ToString();
                     //调用接口进行打印
@@ -747,8 +761,8 @@ namespace Medical.Resident.ExamsQuery
 
                         LogHelper.Info("传入的参数=" + args + "&调用文件目录=" + exepath);
                         ProcessStartInfo p = new ProcessStartInfo(exepath, args);
-                        p.WorkingDirectory = exepath;
-                        if (System.IO.File.Exists(p.WorkingDirectory))
+                        p.WorkingDirectory = System.IO.Path.GetDirectoryName(exepath);
+                        if (System.IO.File.Exists(exepath))
                         {
                             Process.Start(p);
                         }
@@ -765,8 +779,8 @@ namespace Medical.Resident.ExamsQuery
                     if (dr["JCLBMC"].ToString().IndexOf("病理") >= 0)
                     {
                         ProcessStartInfo p = new ProcessStartInfo(Application.StartupPath + "//PATHZZDY//pathhisdyz1.exe", " " + dr["ZYHGHH"].ToString().Trim() + " 1");
-                        p.WorkingDirectory = Application.StartupPath + "//PATHZZDY//pathhisdyz1.exe ";
-                        if (System.IO.File.Exists(p.WorkingDirectory))
+                        p.WorkingDirectory = Application.StartupPath + "//PATHZZDY";
+                        if (System.IO.File.Exists(p.FileName))
                         {
                             Process.Start(p);
                             return;

@@ -135,6 +135,14 @@ namespace Medical.Resident.ExamsQuery
                 dgvDetail.EndEdit();
                 foreach (DataGridViewRow dr in dgvDetail.Rows)
                 {
+                    if (dr.Cells["clm_YGBH00"].Value != null && (Convert.ToString(dr.Cells["clm_FromTime"].FormattedValue).Trim().Length == 0 || Convert.ToString(dr.Cells["clm_toTime"].FormattedValue).Trim().Length == 0))
+                    {
+                        MessageBox.Show("开始时间和结束时间不能为空!");
+                        return;
+                    }
+                }
+                foreach (DataGridViewRow dr in dgvDetail.Rows)
+                {
                     if (dr.Cells["clm_YGBH00"].Value != null)//空行
                     {
                         string t_FromTime = Convert.ToString(dr.Cells["clm_FromTime"].FormattedValue);
@@ -209,6 +217,7 @@ namespace Medical.Resident.ExamsQuery
             }
             FrmExportDgvToExcel frm_export = new FrmExportDgvToExcel("危急医生排班", "", this.dgvDetail);
             frm_export.ShowDialog();
+            frm_export.Dispose();
         }
 
         /// <summary>

@@ -941,6 +941,7 @@ namespace Medical.Resident.ObservationQuery
             }
             FrmExportDgvToExcel frmExport = new FrmExportDgvToExcel("危急值查询结果","",dgvDetail );
             frmExport.ShowDialog();
+            frmExport.Dispose();
         }
 
         private void dgvDetail_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -1031,7 +1032,7 @@ namespace Medical.Resident.ObservationQuery
                           strYDXH = strYDXH.Substring(0, strYDXH.Length - 1);
                       }
 
-                      string updateSQL = "update JY_WJZTX0 set SFZZJS=1,ANJSRQ='" + SystemUtil.BeginDate + "',ANJSSJ='" + SystemUtil.BeginTime + "',ANJSR0=" + SystemUtil.LoginUser.UserId + ",SSKSBH="+SystemUtil.LoginUser.Department.DeptId+" where ZDCLR0 is null and ID0000 in(" + strYDXH + ")";
+                      string updateSQL = "update JY_WJZTX0 set SFZZJS=1,ANJSRQ=to_char(sysdate,'YYYYMMDD'),ANJSSJ=to_char(sysdate,'HH24:MI:SS'),ANJSR0=" + SystemUtil.LoginUser.UserId + ",SSKSBH="+SystemUtil.LoginUser.Department.DeptId+" where ZDCLR0 is null and ID0000 in(" + strYDXH + ")";
                       OracleDataAccess.ExecuteNoneQuery(updateSQL);
 
 
@@ -1051,6 +1052,7 @@ namespace Medical.Resident.ObservationQuery
 
                       FrmWJZDJ fWJZDJ = new FrmWJZDJ(strZyghid,true,lstYDXH, lstState);
                       fWJZDJ.ShowDialog();
+                      fWJZDJ.Dispose();
 
                       BindDgvDetail();
                   }
@@ -1129,6 +1131,7 @@ namespace Medical.Resident.ObservationQuery
 
                       CriticalValueOpinionForm frmWJZYJDJ = new CriticalValueOpinionForm(strZyghid, lstYDXH);
                       frmWJZYJDJ.ShowDialog();
+                      frmWJZYJDJ.Dispose();
                       frmWJZYJDJ.Dispose();
                       BindDgvDetail();
                   }

@@ -936,7 +936,7 @@ namespace Medical.Resident.ObservationQuery
                 if (txtZyh.Text.Trim() != "") sqlcmd += " and c.ZYH000 like '%" + txtZyh.Text.Trim().Replace("'", "''") + "%'"; 
                 if (cmbDep.SelectedIndex != 0) sqlcmd += " and b.kdksbh = " + Convert.ToString(cmbDep.SelectedValue);
                 sqlcmd += " and exam_date>='" + dttReportFrom.Value.ToString("yyyy-MM-dd") + "' and exam_date<='" + dttReportTo.Value.ToString("yyyy-MM-dd") + "'";
-                sqlcmd += " and b.KDRQ00>='" + dttReportFrom.Value.ToString("yyyyMMdd") + "' and b.KDRQ00<='" + dttReportTo.Value.ToString("yyyyMMdd") + "'";
+                sqlcmd += " and b.KDRQ00<='" + dttReportTo.Value.ToString("yyyyMMdd") + "'";
                 DataTable dt = OracleDataAccess.ExecuteDataSet(sqlcmd).Tables[0];
                 dgvList.DataSource = dt;
             }

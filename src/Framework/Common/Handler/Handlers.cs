@@ -73,16 +73,14 @@ namespace Medical.Common.Handler
         /// <param name="czbm">操作表名。</param>
         public void InsertCZRZ(int czlx, int ywid, string cznr, string czmk, string czbm)
         {
-            string sql = "insert into XT_CZRZ00(CZLX00,YWID00,CZNR00,CZMK00,CZBM00,YGBH00,CZRQ00,CZSJ00) values(:CZLX00,:YWID00,:CZNR00,:CZMK00,:CZBM00,:YGBH00,:CZRQ00,:CZSJ00)";
+            string sql = "insert into XT_CZRZ00(CZLX00,YWID00,CZNR00,CZMK00,CZBM00,YGBH00,CZRQ00,CZSJ00) values(:CZLX00,:YWID00,:CZNR00,:CZMK00,:CZBM00,:YGBH00,to_char(sysdate,'YYYYMMDD'),to_char(sysdate,'HH24:MI:SS'))";
             OracleDataAccess.ExecuteNoneQuery(sql, new OracleParameter[] {
                 new OracleParameter(":CZLX00", czlx),
                 new OracleParameter(":YWID00", ywid),
                 new OracleParameter(":CZNR00", cznr),
                 new OracleParameter(":CZMK00", czmk),
                 new OracleParameter(":CZBM00", czbm),
-                new OracleParameter(":YGBH00", SystemUtil.LoginUser.UserId),
-                new OracleParameter(":CZRQ00", SystemUtil.BeginDate),
-                new OracleParameter(":CZSJ00", SystemUtil.BeginTime) });
+                new OracleParameter(":YGBH00", SystemUtil.LoginUser.UserId) });
         }
     }
 

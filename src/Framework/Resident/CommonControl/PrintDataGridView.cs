@@ -14,7 +14,7 @@ namespace Medical.Resident.CommonControl
         public static void Print(DataGridView grid, string title, string subTitle)
         {
             DataGridViewColumn[] columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
-            int rowIndex = 0;
+            int rowIndex = 0, rowCount = grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
             PrintDocument document = new PrintDocument { DocumentName = title };
             document.BeginPrint += (s, e) => rowIndex = 0;
             document.PrintPage += (s, e) =>
@@ -36,12 +36,12 @@ namespace Medical.Resident.CommonControl
                     float lineHeight = font.GetHeight(e.Graphics) + 6;
                     DrawRow(e.Graphics, font, columns.Select(c => c.HeaderText).ToArray(), columns, scale, bounds.Left, y, lineHeight);
                     y += lineHeight;
-                    for (; rowIndex < grid.Rows.Count && y + lineHeight <= bounds.Bottom; rowIndex++, y += lineHeight)
+                    for (; rowIndex < rowCount && y + lineHeight <= bounds.Bottom; rowIndex++, y += lineHeight)
                     {
                         DataGridViewRow row = grid.Rows[rowIndex];
                         DrawRow(e.Graphics, font, columns.Select(c => Convert.ToString(row.Cells[c.Index].FormattedValue)).ToArray(), columns, scale, bounds.Left, y, lineHeight);
                     }
-                    e.HasMorePages = rowIndex < grid.Rows.Count;
+                    e.HasMorePages = rowIndex < rowCount;
                 }
             };
             using (PrintPreviewDialog preview = new PrintPreviewDialog { Document = document, Text = title })

@@ -77,9 +77,7 @@ namespace Medical.Resident.Main
                 new OracleParameter(":CLSJ00", dtpCLSJ.Value.ToString("HH:mm:ss")) };
             if (sfjs)
             {
-                sql += ",QRYS00=:YGBH00,QRRQ00=:QRRQ00,QRSJ00=:QRSJ00";
-                parms.Add(new OracleParameter(":QRRQ00", SystemUtil.BeginDate));
-                parms.Add(new OracleParameter(":QRSJ00", SystemUtil.BeginTime));
+                sql += ",QRYS00=:YGBH00,QRRQ00=to_char(sysdate,'YYYYMMDD'),QRSJ00=to_char(sysdate,'HH24:MI:SS')";
             }
             sql += " where ID0000 in (" + string.Join(",", ids) + ")";
             OracleDataAccess.ExecuteNoneQuery(sql, parms.ToArray());
