@@ -142,20 +142,6 @@ namespace Medical.Common.Util
         }
         #endregion
 
-        #region 数据库时间
-        /// <summary>数据库当前日期 yyyyMMdd。</summary>
-        public static string BeginDate
-        {
-            get { return Convert.ToString(OracleDataAccess.ExecuteDataSet("select to_char(sysdate,'YYYYMMDD') from dual").Tables[0].Rows[0][0]); }
-        }
-
-        /// <summary>数据库当前时间 HH:mm:ss。</summary>
-        public static string BeginTime
-        {
-            get { return Convert.ToString(OracleDataAccess.ExecuteDataSet("select to_char(sysdate,'HH24:MI:SS') from dual").Tables[0].Rows[0][0]); }
-        }
-        #endregion
-
         /// <summary>
         /// 记录错误日志。
         /// </summary>
