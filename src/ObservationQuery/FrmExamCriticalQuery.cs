@@ -1132,7 +1132,6 @@ namespace Medical.Resident.ObservationQuery
                       CriticalValueOpinionForm frmWJZYJDJ = new CriticalValueOpinionForm(strZyghid, lstYDXH);
                       frmWJZYJDJ.ShowDialog();
                       frmWJZYJDJ.Dispose();
-                      frmWJZYJDJ.Dispose();
                       BindDgvDetail();
                   }
                   else
